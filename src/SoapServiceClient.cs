@@ -5,6 +5,201 @@ namespace Branonor.ElsaLix.AddOns.TestLinkImporter.SpiraSoapService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<Branonor.ElsaLix.AddOns.TestLinkImporter.SpiraSoapService.ISoapService>, Branonor.ElsaLix.AddOns.TestLinkImporter.SpiraSoapService.ISoapService {
+        
+        private BeginOperationDelegate onBeginTestSet_RetrieveForOwnerDelegate;
+        
+        private EndOperationDelegate onEndTestSet_RetrieveForOwnerDelegate;
+        
+        private System.Threading.SendOrPostCallback onTestSet_RetrieveForOwnerCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTestSet_MoveDelegate;
+        
+        private EndOperationDelegate onEndTestSet_MoveDelegate;
+        
+        private System.Threading.SendOrPostCallback onTestSet_MoveCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTestSet_RetrieveCommentsDelegate;
+        
+        private EndOperationDelegate onEndTestSet_RetrieveCommentsDelegate;
+        
+        private System.Threading.SendOrPostCallback onTestSet_RetrieveCommentsCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTestSet_CreateCommentDelegate;
+        
+        private EndOperationDelegate onEndTestSet_CreateCommentDelegate;
+        
+        private System.Threading.SendOrPostCallback onTestSet_CreateCommentCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTestSet_RetrieveParametersDelegate;
+        
+        private EndOperationDelegate onEndTestSet_RetrieveParametersDelegate;
+        
+        private System.Threading.SendOrPostCallback onTestSet_RetrieveParametersCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTestSet_RetrieveTestCaseParametersDelegate;
+        
+        private EndOperationDelegate onEndTestSet_RetrieveTestCaseParametersDelegate;
+        
+        private System.Threading.SendOrPostCallback onTestSet_RetrieveTestCaseParametersCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTestConfiguration_RetrieveForTestSetDelegate;
+        
+        private EndOperationDelegate onEndTestConfiguration_RetrieveForTestSetDelegate;
+        
+        private System.Threading.SendOrPostCallback onTestConfiguration_RetrieveForTestSetCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTestConfiguration_RetrieveSetByIdDelegate;
+        
+        private EndOperationDelegate onEndTestConfiguration_RetrieveSetByIdDelegate;
+        
+        private System.Threading.SendOrPostCallback onTestConfiguration_RetrieveSetByIdCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTestConfiguration_RetrieveSetsDelegate;
+        
+        private EndOperationDelegate onEndTestConfiguration_RetrieveSetsDelegate;
+        
+        private System.Threading.SendOrPostCallback onTestConfiguration_RetrieveSetsCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginUser_CreateDelegate;
+        
+        private EndOperationDelegate onEndUser_CreateDelegate;
+        
+        private System.Threading.SendOrPostCallback onUser_CreateCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginUser_RetrieveByIdDelegate;
+        
+        private EndOperationDelegate onEndUser_RetrieveByIdDelegate;
+        
+        private System.Threading.SendOrPostCallback onUser_RetrieveByIdCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginUser_RetrieveByUserNameDelegate;
+        
+        private EndOperationDelegate onEndUser_RetrieveByUserNameDelegate;
+        
+        private System.Threading.SendOrPostCallback onUser_RetrieveByUserNameCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginUser_DeleteDelegate;
+        
+        private EndOperationDelegate onEndUser_DeleteDelegate;
+        
+        private System.Threading.SendOrPostCallback onUser_DeleteCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginUser_UpdateDelegate;
+        
+        private EndOperationDelegate onEndUser_UpdateDelegate;
+        
+        private System.Threading.SendOrPostCallback onUser_UpdateCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginUser_RetrieveDelegate;
+        
+        private EndOperationDelegate onEndUser_RetrieveDelegate;
+        
+        private System.Threading.SendOrPostCallback onUser_RetrieveCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginUser_RetrieveContactsDelegate;
+        
+        private EndOperationDelegate onEndUser_RetrieveContactsDelegate;
+        
+        private System.Threading.SendOrPostCallback onUser_RetrieveContactsCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginUser_AddContactDelegate;
+        
+        private EndOperationDelegate onEndUser_AddContactDelegate;
+        
+        private System.Threading.SendOrPostCallback onUser_AddContactCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginUser_RemoveContactDelegate;
+        
+        private EndOperationDelegate onEndUser_RemoveContactDelegate;
+        
+        private System.Threading.SendOrPostCallback onUser_RemoveContactCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginAutomationHost_RetrieveDelegate;
+        
+        private EndOperationDelegate onEndAutomationHost_RetrieveDelegate;
+        
+        private System.Threading.SendOrPostCallback onAutomationHost_RetrieveCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginAutomationHost_RetrieveByIdDelegate;
+        
+        private EndOperationDelegate onEndAutomationHost_RetrieveByIdDelegate;
+        
+        private System.Threading.SendOrPostCallback onAutomationHost_RetrieveByIdCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginAutomationHost_RetrieveByTokenDelegate;
+        
+        private EndOperationDelegate onEndAutomationHost_RetrieveByTokenDelegate;
+        
+        private System.Threading.SendOrPostCallback onAutomationHost_RetrieveByTokenCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginAutomationHost_CreateDelegate;
+        
+        private EndOperationDelegate onEndAutomationHost_CreateDelegate;
+        
+        private System.Threading.SendOrPostCallback onAutomationHost_CreateCompletedDelegate;
+        
+        public event System.EventHandler<TestSet_RetrieveForOwnerCompletedEventArgs> TestSet_RetrieveForOwnerCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestSet_MoveCompleted;
+        
+        public event System.EventHandler<TestSet_RetrieveCommentsCompletedEventArgs> TestSet_RetrieveCommentsCompleted;
+        
+        public event System.EventHandler<TestSet_CreateCommentCompletedEventArgs> TestSet_CreateCommentCompleted;
+        
+        public event System.EventHandler<TestSet_RetrieveParametersCompletedEventArgs> TestSet_RetrieveParametersCompleted;
+        
+        public event System.EventHandler<TestSet_RetrieveTestCaseParametersCompletedEventArgs> TestSet_RetrieveTestCaseParametersCompleted;
+        
+        public event System.EventHandler<TestConfiguration_RetrieveForTestSetCompletedEventArgs> TestConfiguration_RetrieveForTestSetCompleted;
+        
+        public event System.EventHandler<TestConfiguration_RetrieveSetByIdCompletedEventArgs> TestConfiguration_RetrieveSetByIdCompleted;
+        
+        public event System.EventHandler<TestConfiguration_RetrieveSetsCompletedEventArgs> TestConfiguration_RetrieveSetsCompleted;
+        
+        public event System.EventHandler<User_CreateCompletedEventArgs> User_CreateCompleted;
+        
+        public event System.EventHandler<User_RetrieveByIdCompletedEventArgs> User_RetrieveByIdCompleted;
+        
+        public event System.EventHandler<User_RetrieveByUserNameCompletedEventArgs> User_RetrieveByUserNameCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> User_DeleteCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> User_UpdateCompleted;
+        
+        public event System.EventHandler<User_RetrieveCompletedEventArgs> User_RetrieveCompleted;
+        
+        public event System.EventHandler<User_RetrieveContactsCompletedEventArgs> User_RetrieveContactsCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> User_AddContactCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> User_RemoveContactCompleted;
+        
+        public event System.EventHandler<AutomationHost_RetrieveCompletedEventArgs> AutomationHost_RetrieveCompleted;
+        
+        public event System.EventHandler<AutomationHost_RetrieveByIdCompletedEventArgs> AutomationHost_RetrieveByIdCompleted;
+        
+        public event System.EventHandler<AutomationHost_RetrieveByTokenCompletedEventArgs> AutomationHost_RetrieveByTokenCompleted;
+        
+        public event System.EventHandler<AutomationHost_CreateCompletedEventArgs> AutomationHost_CreateCompleted;
+        
+        public SoapServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginTestSet_RetrieveForOwner(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginTestSet_RetrieveForOwner(callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public Branonor.ElsaLix.AddOns.TestLinkImporter.SpiraSoapService.RemoteTestSet[] EndTestSet_RetrieveForOwner(System.IAsyncResult result) {
+            return base.Channel.EndTestSet_RetrieveForOwner(result);
+        }
+        
+        private System.IAsyncResult OnBeginTestSet_RetrieveForOwner(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return this.BeginTestSet_RetrieveForOwner(callback, asyncState);
+        }
+        
         private object[] OnEndTestSet_RetrieveForOwner(System.IAsyncResult result) {
             Branonor.ElsaLix.AddOns.TestLinkImporter.SpiraSoapService.RemoteTestSet[] retVal = this.EndTestSet_RetrieveForOwner(result);
             return new object[] {
