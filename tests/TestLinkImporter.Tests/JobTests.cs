@@ -9,10 +9,6 @@ namespace TestLinkImporter.Tests {
     /// <summary>One test for each job that the client's public calls offer.</summary>
     public class JobTests : StandInTest {
         
-        private string[] OwnedTestSets() {
-            return this.Client.EndTestSet_RetrieveForOwner(this.Client.BeginTestSet_RetrieveForOwner(null, null)).Select(t => t.Name).ToArray();
-        }
-        
         [Fact]
         public void TestSetsOfTheSignedInUser() {
             TestSet_RetrieveForOwnerCompletedEventArgs e = Complete<TestSet_RetrieveForOwnerCompletedEventArgs>(h => this.Client.TestSet_RetrieveForOwnerCompleted += h, s => this.Client.TestSet_RetrieveForOwnerAsync(s));

@@ -33,7 +33,7 @@ namespace TestLinkImporter.Tests {
         [Fact]
         public void Move_WithNullDestination_MovesToTheEnd() {
             this.Client.TestSet_Move(1, null);
-            Assert.Equal(new[] { "Search", "Login" }, this.Client.EndTestSet_RetrieveForOwner(this.Client.BeginTestSet_RetrieveForOwner(null, null)).Select(t => t.Name));
+            Assert.Equal(new[] { "Search", "Login" }, this.OwnedTestSets());
         }
         
         [Fact]

@@ -4,6 +4,7 @@
 namespace TestLinkImporter.Tests {
     using System;
     using System.ComponentModel;
+    using System.Linq;
     using System.Net;
     using System.Net.Sockets;
     using System.ServiceModel;
@@ -64,6 +65,11 @@ namespace TestLinkImporter.Tests {
         public void Dispose() {
             this.Client.Abort();
             this.host.Close();
+        }
+        
+        /// <summary>The signed-in user's test sets, in order, through the Begin/End pair.</summary>
+        protected string[] OwnedTestSets() {
+            return this.Client.EndTestSet_RetrieveForOwner(this.Client.BeginTestSet_RetrieveForOwner(null, null)).Select(t => t.Name).ToArray();
         }
         
         internal static int FreePort() {
