@@ -232,10 +232,15 @@ namespace SoapServer {
         
         public void User_Delete(int userId) {
             this.store.Users.Remove(this.User(userId));
+            this.store.ContactIds.Remove(userId);
         }
         
         public void User_Update(RemoteUser remoteUser) {
-            this.store.Users[this.store.Users.IndexOf(this.User(remoteUser.UserId))] = remoteUser;
+            RemoteUser user = this.User(remoteUser.UserId);
+            if (user.UserName == this.store.SignedInUserName) {
+                this.store.SignedInUserName = remoteUser.UserName;
+            }
+            this.store.Users[this.store.Users.IndexOf(user)] = remoteUser;
         }
         
         public RemoteUser[] User_Retrieve() {

@@ -52,6 +52,10 @@ namespace TestLinkImporter.Tests {
             Assert.Equal("David", this.Client.User_RetrieveByUserName("dave", false).FirstName);
             this.Client.User_Delete(4);
             Assert.Equal(new[] { "alice", "bob", "carol" }, this.Client.User_Retrieve().Select(u => u.UserName));
+            RemoteUser alice = this.Client.User_RetrieveById(1);
+            alice.UserName = "alicia";
+            this.Client.User_Update(alice);
+            Assert.Equal(new[] { "Login", "Search" }, this.OwnedTestSets());
         }
         
         [Fact]
@@ -60,6 +64,9 @@ namespace TestLinkImporter.Tests {
             this.Client.User_AddContact(3);
             this.Client.User_AddContact(2);
             this.Client.User_RemoveContact(3);
+            this.Client.User_AddContact(3);
+            this.Client.User_Delete(3);
+            this.Client.User_Create(new RemoteUser { UserName = "dave" }, "secret", null, null, null);
             Assert.Equal(new[] { "bob" }, this.Client.User_RetrieveContacts().Select(u => u.UserName));
         }
         
