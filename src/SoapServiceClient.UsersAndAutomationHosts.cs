@@ -489,8 +489,7 @@ namespace Branonor.ElsaLix.AddOns.TestLinkImporter.SpiraSoapService {
         
         /// <summary>
         /// Boxes the two int paging arguments into the object array. Their positions must stay in
-        /// step with the reads in OnBeginAutomationHost_RetrieveById's sibling,
-        /// OnBeginAutomationHost_Retrieve.
+        /// step with the reads in OnBeginAutomationHost_Retrieve.
         /// </summary>
         public void AutomationHost_RetrieveAsync(RemoteFilter[] remoteFilters, RemoteSort remoteSort, int startingRow, int numberOfRows, object userState) {
             if ((this.onBeginAutomationHost_RetrieveDelegate == null)) {
