@@ -6,8 +6,8 @@ namespace TestLinkImporter.Tests {
     using Xunit;
     
     
-    /// <summary>One test for each job that the client's public calls offer.</summary>
-    public class JobTests : StandInTest {
+    /// <summary>One test for each use of the client's public calls.</summary>
+    public class UseCaseTests : StandInTest {
         
         [Fact]
         public void TestSetsOfTheSignedInUser() {
